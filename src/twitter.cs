@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class twitter : MonoBehaviour {
+
+	public tk2dButton button;
+
+	// Use this for initialization
+	void Start () {
+		// Button must be assigned in the Inspector, or Start throws.
+		button.ButtonPressedEvent += twitterg;
+	}
+
+	private void twitterg (tk2dButton evt){
+
+		Debug.Log("twitter!");
+
+		Application.OpenURL("https://twitter.com/examplepublisher");
+	}
+}
