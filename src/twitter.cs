@@ -7,10 +7,10 @@ public class twitter : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Button must be assigned in the Inspector, or Start throws.
-		button.ButtonPressedEvent += twitterg;
+		button.ButtonPressedEvent += OpenTwitter;
 	}
 
-	private void twitterg (tk2dButton evt){
+	private void OpenTwitter (tk2dButton evt){
 
 		Debug.Log("twitter!");
 
